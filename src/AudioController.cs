@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Audio;
-using System;
 
 public class AudioController : MonoBehaviour
 {
@@ -15,8 +14,7 @@ public class AudioController : MonoBehaviour
         // per group.
         if (PlayerPrefs.GetInt(soundGroupName + "_isChanged") != 1)
         {
-            String str = "Da";
-            Debug.Log(str);
+            Debug.Log("Da");
             PlayerPrefs.SetInt(soundGroupName + "_isChanged", 1);
             PlayerPrefs.SetFloat(soundGroupName, 0.8f);
             scrollbar.value = 0.8f;
